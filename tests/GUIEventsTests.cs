@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using Xunit;
 
-public class JobTests
+public class GUIEventsTests
 {
 	const string Intent = "android.content.Intent";
 	const string Chooser = $"{Intent}.createChooser({Intent}, Share Via)";
